@@ -8,6 +8,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class WebviewBanner : MonoBehaviour {
 
+	// Screen.width / 320
+	private float screenScale;
+
 	/// <summary>
 	/// Start this instance.
 	/// </summary>
